@@ -1,0 +1,44 @@
+using System;
+using System.Data.OleDb;
+using System.IO;
+using System.Windows.Forms;
+
+namespace HartMonitor
+{
+    class Access
+    {
+        /// <summary>
+        /// The path is fixed once, when the class is first used, from the working directory at that
+        /// moment, not from the executable's folder.
+        /// </summary>
+        private static string g_accessPath = Environment.CurrentDirectory + "\\HartMonitor.mdb";
+        private static string g_tabName = "Variable";
+
+        private static readonly string g_strDbPath = "Provider=Microsoft.Jet.OLEDB.4.0;Data source=" + g_accessPath;
+
+        /// <summary>
+        /// One connection object is shared by every caller; it is built from the path above and not
+        /// opened here.
+        /// </summary>
+        public static OleDbConnection g_dbConnection = new OleDbConnection(g_strDbPath);
+        private bool AccessCreate(string dbPath, string tabName)
+        {
+            bool result = true;
+            return result;
+        }
+
+        public bool AccessOpen()
+        {
+            bool result = true;
+
+            // An existing database file is kept as it is; only a missing one is passed to
+            // AccessCreate.
+            if (!File.Exists(g_accessPath))
+            {
+                AccessCreate(g_accessPath, g_tabName);
+            }
+
+            return result;
+        }
+    }
+}
