@@ -1,0 +1,9 @@
+namespace hartMonitor
+{
+    ///
+    ///通道状态定义
+    ///
+    enum chState
+    {
+    }
+}
