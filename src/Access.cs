@@ -24,6 +24,10 @@ namespace HartMonitor
         private bool AccessCreate(string dbPath, string tabName)
         {
             bool result = true;
+            new ADOX.Catalog().Create("Provider=Microsoft.Jet.OLEDB.4.0;Data source=" + dbPath);
+            g_dbConnection.Open();
+            new OleDbCommand("CREATE TABLE " + tabName + " (Tag TEXT, AO TEXT, PV TEXT, PVUnit TEXT, SV TEXT, SVUnit TEXT, TV TEXT, TVUnit TEXT, FV TEXT, FVUnit TEXT)", g_dbConnection).ExecuteNonQuery();
+            g_dbConnection.Close();
             return result;
         }
 
