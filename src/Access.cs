@@ -23,18 +23,15 @@ namespace HartMonitor
         public static OleDbConnection g_dbConnection = new OleDbConnection(g_strDbPath);
         private bool AccessCreate(string dbPath, string tabName)
         {
-            bool result = true;
             new ADOX.Catalog().Create("Provider=Microsoft.Jet.OLEDB.4.0;Data source=" + dbPath);
             g_dbConnection.Open();
             new OleDbCommand("CREATE TABLE " + tabName + " (Tag TEXT, AO TEXT, PV TEXT, PVUnit TEXT, SV TEXT, SVUnit TEXT, TV TEXT, TVUnit TEXT, FV TEXT, FVUnit TEXT)", g_dbConnection).ExecuteNonQuery();
             g_dbConnection.Close();
-            return result;
+            return true;
         }
 
         public bool AccessOpen()
         {
-            bool result = true;
-
             // An existing database file is kept as it is; only a missing one is passed to
             // AccessCreate.
             if (!File.Exists(g_accessPath))
@@ -42,7 +39,7 @@ namespace HartMonitor
                 AccessCreate(g_accessPath, g_tabName);
             }
 
-            return result;
+            return true;
         }
     }
 }
