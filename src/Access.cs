@@ -14,13 +14,13 @@ namespace HartMonitor
         private static string g_accessPath = Environment.CurrentDirectory + "\\HartMonitor.mdb";
         private static string g_tabName = "Variable";
 
-        private static readonly string g_strDbPath = "Provider=Microsoft.Jet.OLEDB.4.0;Data source=" + g_accessPath;
+        private static readonly string g_strConnection = "Provider=Microsoft.Jet.OLEDB.4.0;Data source=" + g_accessPath;
 
         /// <summary>
         /// One connection object is shared by every caller; it is built from the path above and not
         /// opened here.
         /// </summary>
-        public static OleDbConnection g_dbConnection = new OleDbConnection(g_strDbPath);
+        public static OleDbConnection g_dbConnection = new OleDbConnection(g_strConnection);
         private bool AccessCreate(string dbPath, string tabName)
         {
             new ADOX.Catalog().Create("Provider=Microsoft.Jet.OLEDB.4.0;Data source=" + dbPath);
